@@ -8,19 +8,22 @@ namespace ConsoleApp1
     {
         static private string GetInputFilePath()
         {
-            // Each settings line is read as "key value", and only the token after the first space
-            // is kept, so a path containing a space is cut short. Trim removes the '\r' that
+            // Each settings line is read as "key value", and all that follows the first space
+            // is kept, so a path may contain a space. Trim removes the '\r' that
             // Windows line endings leave.
-            return (File.ReadAllText("options.txt").Split('\n')[0]).Split(' ')[1].Trim();
+            return (File.ReadAllText("options.txt").Split('\n')[0]).Split(' ', 2)[1].Trim();
         }
         static private string GetDestinationFilePath()
         {
-            return (File.ReadAllText("options.txt").Split('\n')[1]).Split(' ')[1].Trim();
+            return (File.ReadAllText("options.txt").Split('\n')[1]).Split(' ', 2)[1].Trim();
         }
         static void Main(string[] args)
         {
-            Console.InputEncoding = Encoding.Unicode;
-            Console.OutputEncoding = Encoding.Unicode;
+            if (OperatingSystem.IsWindows())
+            {
+                Console.InputEncoding = Encoding.Unicode;
+                Console.OutputEncoding = Encoding.Unicode;
+            }
 
             string inputFilePath = GetInputFilePath();
 
