@@ -46,6 +46,7 @@ namespace ConsoleApp1
 
             // Closing flushes the buffered lines to disk.
             sw.Close();
+            sr.Close();
 
         }
     }
